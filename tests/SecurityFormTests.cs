@@ -34,7 +34,7 @@ namespace UnityPDF.Tests
         public void CheckAllAndUncheckAllSetEveryBox(string button, int permissions)
         {
             SecurityForm form = Open("", "");
-            Dialogs.Get<CheckBox>(form, "ModifycheckBox").Checked = permissions == 0;
+            Dialogs.Get<CheckBox>(form, "ModifycheckBox").Checked = true;
             Dialogs.Click(form, button);
             Dialogs.Click(form, "Okbutton");
             Assert.Equal(permissions, form.GetPermissions());
