@@ -96,9 +96,10 @@ namespace UnityPDF
             bool isNumericStrstopPage = int.TryParse(textBoxStopPage.Text, out tt);
             if (isNumericStrstartPage && isNumericStrstopPage)
             {
-                // The stop page may not exceed the page count or fall below the start page. For 10
-                // pages, 3 to 10 and 4 to 4 pass, while 3 to 11 and 5 to 4 warn.
-                if (tt > MaxNumberOfPages)
+                // The start page may not fall below 1, nor the stop page exceed the page count or fall
+                // below the start page. For 10 pages, 3 to 10 and 4 to 4 pass, while 0 to 4, 3 to 11
+                // and 5 to 4 warn.
+                if (tt > MaxNumberOfPages || ts < 1)
                     System.Windows.Forms.MessageBox.Show(rm.GetString("message_extracted_page_out_of_range", ci), rm.GetString("message_error", ci), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 else if (tt < ts)
                     System.Windows.Forms.MessageBox.Show(rm.GetString("message_last_page_extracted_must_be_greater", ci), rm.GetString("message_error", ci), MessageBoxButtons.OK, MessageBoxIcon.Warning);

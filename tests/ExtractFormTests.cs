@@ -28,7 +28,8 @@ namespace UnityPDF.Tests
 
         [Theory]
         [InlineData("", "4", "Error: Page numbers must be whole numbers.")]
-        [InlineData("3", "11", "Error: The last page to extract is beyond the last page of the document.")]
+        [InlineData("3", "11", "Error: The pages to extract must lie between 1 and the last page of the document.")]
+        [InlineData("0", "4", "Error: The pages to extract must lie between 1 and the last page of the document.")]
         [InlineData("5", "4", "Error: The last page to extract cannot come before the first one.")]
         public void ARejectedRangeWarnsAndKeepsTheDialogOpen(string start, string stop, string warning)
         {
