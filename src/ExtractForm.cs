@@ -12,7 +12,7 @@ namespace UnityPDF
         private int stoppage;
         private int MaxNumberOfPages;
         CultureInfo ci;
-        Assembly a;
+        Assembly assembly;
         ResourceManager rm;
         /// <summary>
         /// Starts true so that any close other than a successful Extract reports cancellation.
@@ -36,8 +36,8 @@ namespace UnityPDF
         private void SwitchLanguage(CultureInfo culture)
         {
             ci = culture;
-            a = System.Reflection.Assembly.Load("UnityPDF");
-            rm = new ResourceManager("UnityPDF.Resources.lang", a);
+            assembly = System.Reflection.Assembly.Load("UnityPDF");
+            rm = new ResourceManager("UnityPDF.Resources.lang", assembly);
             this.Text = rm.GetString("window_extract_pages", ci);
             label1.Text = rm.GetString("label_extract_pages_from", ci);
             label2.Text = rm.GetString("label_to", ci);
