@@ -88,27 +88,27 @@ namespace UnityPDF
 
         private void buttonExtract_Click(object sender, EventArgs e)
         {
-            int ts, tt;
+            int start, stop;
             
             // Both boxes must parse as integers before any range check; a blank box or one holding
             // non-digits fails.
-            bool isNumericStrstartPage = int.TryParse(textBoxStartPage.Text, out ts);
-            bool isNumericStrstopPage = int.TryParse(textBoxStopPage.Text, out tt);
+            bool isNumericStrstartPage = int.TryParse(textBoxStartPage.Text, out start);
+            bool isNumericStrstopPage = int.TryParse(textBoxStopPage.Text, out stop);
             if (isNumericStrstartPage && isNumericStrstopPage)
             {
                 // The start page may not fall below 1, nor the stop page exceed the page count or fall
                 // below the start page. For 10 pages, 3 to 10 and 4 to 4 pass, while 0 to 4, 3 to 11
                 // and 5 to 4 warn.
-                if (tt > MaxNumberOfPages || ts < 1)
+                if (stop > MaxNumberOfPages || start < 1)
                     System.Windows.Forms.MessageBox.Show(rm.GetString("message_extracted_page_out_of_range", ci), rm.GetString("message_error", ci), MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                else if (tt < ts)
+                else if (stop < start)
                     System.Windows.Forms.MessageBox.Show(rm.GetString("message_last_page_extracted_must_be_greater", ci), rm.GetString("message_error", ci), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 else
                 {
                     // Values are stored only on success, so a rejected attempt leaves the dialog
                     // open and earlier values unchanged.
-                    startpage = ts;
-                    stoppage = tt;
+                    startpage = start;
+                    stoppage = stop;
                     Canceled = false;
                     Close();
                 }
